@@ -18,9 +18,8 @@ public class Paused : MonoBehaviour {
 	public void SetPause(){
 		if (!paused) {
 
-			// The pause screen appears a quarter second later, and paused stays false until then,
-			// so another press in that window schedules a second Pause.
-			Invoke ("Pause", 0.25f);
+			if (!IsInvoking ("Pause"))
+				Invoke ("Pause", 0.25f);
 		} else {
 			guiController.Unpaused ();
 			paused = false;
