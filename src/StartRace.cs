@@ -10,7 +10,7 @@ public class StartRace : MonoBehaviour {
 	
 	void InitGO() {
 		try {
-			missions = GameObject.Find("Missions").GetComponent<Missions>() as Missions;
+			missions = GameObject.Find("Missions").GetComponent<Missions>();
 		}
 		catch {
 			Debug.LogWarning("GameObject Missions not found. This is NO GOOD !");
