@@ -12,10 +12,9 @@ public class GUITextResize : MonoBehaviour {
 		
 		if(guiText)
 		{
-			float per = (float) guiText.fontSize /  (float)basicHeight;
+			float ratio = (float) guiText.fontSize / basicHeight;
 			// For example, size 24 at 480 gives 48 on a 960-pixel-high screen.
-			int  num = Mathf.RoundToInt(Screen.height * per);
-			guiText.fontSize = num;
+			guiText.fontSize = Mathf.RoundToInt(Screen.height * ratio);
 		}
 	}
 }
